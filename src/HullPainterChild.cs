@@ -1,0 +1,11 @@
+using UnityEngine;
+
+namespace Oblator.PhysicsCreator
+{
+	/// <summary>
+	/// The child transform generated for a hull.
+	/// </summary>
+	public class HullPainterChild : MonoBehaviour
+	{
+	}
+}
