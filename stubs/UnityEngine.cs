@@ -40,18 +40,30 @@ namespace UnityEngine
 		}
 	}
 
+	/// <summary>
+	/// A part attached to an engine object.
+	/// </summary>
 	public class Component : Object
 	{
 	}
 
+	/// <summary>
+	/// A scripted component.
+	/// </summary>
 	public class MonoBehaviour : Component
 	{
 	}
 
+	/// <summary>
+	/// A component that takes part in collisions.
+	/// </summary>
 	public class Collider : Component
 	{
 	}
 
+	/// <summary>
+	/// A collider shaped by a mesh.
+	/// </summary>
 	public class MeshCollider : Collider
 	{
 	}
